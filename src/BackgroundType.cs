@@ -1,0 +1,9 @@
+/// <summary>
+/// Implicit numbering makes LevelList 0, the value an uninitialized field holds.
+/// </summary>
+public enum BackgroundType
+{
+	LevelList,
+	MainGame,
+	MainTitle
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// AwaitingResponse comes first, so an unset value means awaiting rather than No.
+/// </summary>
+public enum ConfirmationResponse
+{
+	AwaitingResponse,
+	No,
+	Yes
+}

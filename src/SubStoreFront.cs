@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public enum SubStoreFront
+{
+	/// <summary>
+	/// MainMenu is 0 and is the default storefront.
+	/// </summary>
+	MainMenu,
+
+	MainGame
+}

@@ -1,19 +1,22 @@
 using UnityEngine;
 
-public static class Extensions
+namespace DALVERO_Extensions
 {
-    /// <summary>
-    /// Exclusive by default, so 5.Between(1, 5) is false unless inclusive.
-    /// </summary>
-    public static bool Between(this int number, int lowerBound, int upperBound, bool inclusive = false)
+    public static class Extensions
     {
-        if (inclusive)
+        /// <summary>
+        /// Exclusive by default, so 5.Between(1, 5) is false unless inclusive.
+        /// </summary>
+        public static bool Between(this int number, int lowerBound, int upperBound, bool inclusive = false)
         {
-            return lowerBound <= number && number <= upperBound;
-        }
-        else
-        {
-            return lowerBound < number && number < upperBound;
+            if (inclusive)
+            {
+                return lowerBound <= number && number <= upperBound;
+            }
+            else
+            {
+                return lowerBound < number && number < upperBound;
+            }
         }
     }
 }

@@ -30,6 +30,25 @@ public class ItemMask : MonoBehaviour
 
     public void Refresh()
     {
+        float count = PlayerPreferenceManager.main.GetFloat(itemID);
+        switch (mustBe)
+        {
+            case ComparisonOperator.Less:
+                SetVisible(count < value);
+                break;
+            case ComparisonOperator.Greater:
+                SetVisible(count > value);
+                break;
+            case ComparisonOperator.Equal:
+                SetVisible(count == value);
+                break;
+            case ComparisonOperator.EqualLess:
+                SetVisible(count <= value);
+                break;
+            case ComparisonOperator.EqualGreater:
+                SetVisible(count >= value);
+                break;
+        }
     }
 
     void SetVisible(bool v)

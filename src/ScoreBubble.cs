@@ -23,6 +23,7 @@ public class ScoreBubble : MonoBehaviour
 	{		
 		ScoreBubble newObj = ContentManager.main.GetItem<ScoreBubble>(Global.Tag_ScoreBubble, trans.position);
 		newObj.displayScore = score.ToString();
+		newObj.text.text = newObj.displayScore;
 		newObj.colorID = id;
 	}
 

@@ -55,9 +55,3 @@ public class ScoreStar : MonoBehaviour
         }
     }
 }
-public enum HeartPosition
-{
-    First,
-    Second,
-    Third,
-}

@@ -24,6 +24,7 @@ public class Timer : MonoBehaviour
         playTimer = 0;
         // SetTime runs at once and then every second. playTimer counts those calls as seconds.
         InvokeRepeating("SetTime", 0, 1);
+        StartCoroutine(TimerRoutine());
     }
     /// <summary>
     /// Turn off timer and save the time played so far.

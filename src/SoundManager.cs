@@ -50,12 +50,6 @@ public class SoundManager : MonoBehaviour
 
     void Play(AudioSource channel, string clipName)
     {
-        var clip = Clips.Find(c => c.name == clipName);
-        if (clip == null)
-        {
-            Debug.LogWarningFormat("SoundManager: no clip named {0}.", clipName);
-            return;
-        }
-        channel.PlayOneShot(clip);
+        channel.PlayOneShot(Clips.Find(c => c.name == clipName));
     }
 }

@@ -296,12 +296,13 @@ public class JobTests
             new GameObject("Child").transform.SetParent(m.transform);
         });
         var child = mask.transform.FindChild("Child").gameObject;
-        Assert.False(child.activeSelf);
+        Frames(1);
 
         PlayerPrefs.SetFloat(Global.Pref_ReDealCount, 3.7f);
         PlayerPrefs.SetFloat(AvailableBoosters.BombCards.ToString(), 2);
         Frames(10);
         Assert.Equal("", redeal.GetComponent<Text>().text);
+        Assert.False(child.activeSelf);
         ItemCounter.RefreshAll();
         Assert.Equal("X 3", redeal.GetComponent<Text>().text);
         Assert.True(child.activeSelf);

@@ -74,15 +74,10 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Logs to the console: messages to standard output, warnings and errors to standard error.
+    /// Logs warnings and errors to the console's standard error.
     /// </summary>
     public static class Debug
     {
-        public static void Log(object message)
-        {
-            Console.WriteLine(message);
-        }
-
         public static void LogWarningFormat(string format, params object[] args)
         {
             Console.Error.WriteLine("Warning: " + string.Format(format, args));

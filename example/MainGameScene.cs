@@ -40,6 +40,14 @@ public static class MainGameScene
     }
 
     /// <summary>
+    /// The Text of the active object of that name.
+    /// </summary>
+    public static Text Label(string name)
+    {
+        return GameObject.Find(name).GetComponent<Text>();
+    }
+
+    /// <summary>
     /// The managers, then a session in play of the level, then the HUD.
     /// </summary>
     public static void Build(LevelProfile level, FieldTarget sessionType, float timeLeft)

@@ -39,18 +39,13 @@ public static class Program
             Engine.Frame(0.125f);
             GameSessionManager.main.TimeLeft -= Time.deltaTime;
         }
-        var timer = GameObject.Find("Timer").GetComponent<Text>();
+        var timer = MainGameScene.Label("Timer");
         var hearts = new[] { "First", "Second", "Third" }.Select(h => GameObject.Find("Heart" + h).GetComponent<Image>().sprite.name);
         var bubbles = GameObject.FindObjectsOfType<ScoreBubble>().Select(b => b.text.text);
         var sounds = GameObject.FindObjectsOfType<AudioSource>().SelectMany(s => s.played).Select(c => c.name);
         Console.WriteLine("t={0:0.###}s | {1} | target {2} | moves {3} | time {4}{5} | score {6} | slider {7:F2} | {8} | chips {9} | bubbles [{10}] | sounds so far [{11}]",
-            Time.time, Label("LevelCounter"), Label("TargetScoreCounter"), Label("MoveCounter"), timer.text, timer.color == Color.red ? " (red)" : "",
-            Label("ScoreText"), GameObject.Find("ScoreBar").GetComponent<Slider>().value, string.Join(" ", hearts), Label("ChipCounter"),
+            Time.time, MainGameScene.Label("LevelCounter").text, MainGameScene.Label("TargetScoreCounter").text, MainGameScene.Label("MoveCounter").text, timer.text, timer.color == Color.red ? " (red)" : "",
+            MainGameScene.Label("ScoreText").text, GameObject.Find("ScoreBar").GetComponent<Slider>().value, string.Join(" ", hearts), MainGameScene.Label("ChipCounter").text,
             string.Join(", ", bubbles), string.Join(", ", sounds));
-    }
-
-    static string Label(string name)
-    {
-        return GameObject.Find(name).GetComponent<Text>().text;
     }
 }

@@ -37,11 +37,6 @@ public class JobTests
         }
     }
 
-    static Text Label(string name)
-    {
-        return GameObject.Find(name).GetComponent<Text>();
-    }
-
     static string[] Played()
     {
         return Object.FindObjectsOfType<AudioSource>().SelectMany(s => s.played).Select(c => c.name).ToArray();
@@ -58,7 +53,7 @@ public class JobTests
         var first = GameObject.Find("HeartFirst");
         Session.Score = 300;
         Frames(30);
-        Assert.Equal("300", Label("ScoreText").text);
+        Assert.Equal("300", MainGameScene.Label("ScoreText").text);
         Assert.Equal(0.3f, GameObject.Find("ScoreBar").GetComponent<Slider>().value, 3);
         Assert.Equal(MainGameScene.FullHeart, Heart(HeartPosition.First));
         Assert.Equal(MainGameScene.EmptyHeart, Heart(HeartPosition.Second));
@@ -69,7 +64,7 @@ public class JobTests
         Session.PlayerFirstMoveComplete = true;
         Session.Score = 100;
         Frames(1);
-        Assert.Equal(Color.red, Label("ScoreText").color);
+        Assert.Equal(Color.red, MainGameScene.Label("ScoreText").color);
         Frames(30);
         Assert.Equal(MainGameScene.EmptyHeart, Heart(HeartPosition.First));
         Assert.True(first.GetComponent<Animator>().GetBool(Global.Str_Hide));
@@ -84,7 +79,7 @@ public class JobTests
         var shown = Enumerable.Range(0, 3).Select(_ =>
         {
             Frames(1);
-            return Label("ScoreText").text;
+            return MainGameScene.Label("ScoreText").text;
         });
         Assert.Equal(new[] { "30", "50", "64" }, shown.ToArray());
     }
@@ -114,17 +109,17 @@ public class JobTests
         Session.ResetScore = true;
         Frames(1);
         Assert.False(Session.ResetScore);
-        Assert.Equal("100", Label("ScoreText").text);
+        Assert.Equal("100", MainGameScene.Label("ScoreText").text);
 
         Frames(30);
         Session.Wait = true;
         bar.enabled = false;
         bar.enabled = true;
-        Assert.Equal("300", Label("ScoreText").text);
+        Assert.Equal("300", MainGameScene.Label("ScoreText").text);
         Session.Wait = false;
         bar.enabled = false;
         bar.enabled = true;
-        Assert.Equal("0", Label("ScoreText").text);
+        Assert.Equal("0", MainGameScene.Label("ScoreText").text);
     }
 
     [Fact]
@@ -211,7 +206,7 @@ public class JobTests
     [Fact]
     public void TargetScore_ShowsTheFirstHeartScore()
     {
-        Assert.Equal("250", Label("TargetScoreCounter").text);
+        Assert.Equal("250", MainGameScene.Label("TargetScoreCounter").text);
     }
 
     [Fact]
@@ -219,14 +214,14 @@ public class JobTests
     {
         Session.TimeLeft = 3725;
         Frames(1);
-        Assert.Equal("02:05", Label("Timer").text);
+        Assert.Equal("02:05", MainGameScene.Label("Timer").text);
         Session.TimeLeft = -3;
         Frames(10);
-        Assert.Equal("00:00", Label("Timer").text);
+        Assert.Equal("00:00", MainGameScene.Label("Timer").text);
 
         GameObject.Find("Timer").GetComponent<Timer>().SoftDisable();
-        Assert.NotEqual(Color.white, Label("Timer").color);
-        Assert.Equal(Label("Timer").color, Label(Global.Tag_TimerTitle).color);
+        Assert.NotEqual(Color.white, MainGameScene.Label("Timer").color);
+        Assert.Equal(MainGameScene.Label("Timer").color, MainGameScene.Label(Global.Tag_TimerTitle).color);
     }
 
     [Fact]
@@ -235,7 +230,7 @@ public class JobTests
         Frames(1);
         Session.TimeLeft = 9;
         Frames(10);
-        Assert.Equal(Color.red, Label("Timer").color);
+        Assert.Equal(Color.red, MainGameScene.Label("Timer").color);
         int warnings = Played().Count(n => n == Global.Msg_TimeWarning);
         Assert.True(warnings > 0);
         Frames(130);
@@ -245,10 +240,10 @@ public class JobTests
 
         Session.TimeLeft = 10;
         Frames(10);
-        Assert.Equal(Color.red, Label("Timer").color);
+        Assert.Equal(Color.red, MainGameScene.Label("Timer").color);
         Session.TimeLeft = 11;
         Frames(10);
-        Assert.Equal(Color.white, Label("Timer").color);
+        Assert.Equal(Color.white, MainGameScene.Label("Timer").color);
     }
 
     [Fact]
@@ -258,7 +253,7 @@ public class JobTests
         Frames(1);
         Session.sessionType = FieldTarget.Timer;
         Frames(20);
-        Assert.Equal("", Label("Timer").text);
+        Assert.Equal("", MainGameScene.Label("Timer").text);
     }
 
     [Fact]
@@ -275,7 +270,7 @@ public class JobTests
     {
         PlayerPrefs.SetFloat(Global.Pref_PokerChips, 250.7f);
         Frames(5);
-        Assert.Equal("250", Label("ChipCounter").text);
+        Assert.Equal("250", MainGameScene.Label("ChipCounter").text);
     }
 
     [Fact]
@@ -359,15 +354,15 @@ public class JobTests
     public void LevelLabel_ShowsTheLevel_NothingWithoutOne_AndDoubleUpInTheMiniGame()
     {
         var label = GameObject.Find("LevelCounter");
-        Assert.Equal("Level 7", Label("LevelCounter").text);
+        Assert.Equal("Level 7", MainGameScene.Label("LevelCounter").text);
         LevelProfile.main = null;
         label.SetActive(false);
         label.SetActive(true);
-        Assert.Equal("", Label("LevelCounter").text);
+        Assert.Equal("", MainGameScene.Label("LevelCounter").text);
         DoubleUpManager.main.MiniGameActive = true;
         label.SetActive(false);
         label.SetActive(true);
-        Assert.Equal("Double Up!", Label("LevelCounter").text);
+        Assert.Equal("Double Up!", MainGameScene.Label("LevelCounter").text);
     }
 
     [Fact]
@@ -391,7 +386,7 @@ public class JobTests
     {
         Session.MoveCount = 4;
         Frames(1);
-        Assert.Equal("4", Label("MoveCounter").text);
+        Assert.Equal("4", MainGameScene.Label("MoveCounter").text);
     }
 
     [Fact]

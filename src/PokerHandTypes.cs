@@ -17,7 +17,7 @@ public enum PokerHandTypes
 	MiniStraight	= 3,
 	TwoPair			= 4,
 	ThreeOfAKind	= 5,
-	DirtyStraight	= 2,
+	DirtyStraight	= 12,
 	Straight		= 6,
 	Flush			= 7,
 	FullHouse		= 8,

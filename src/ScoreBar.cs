@@ -74,8 +74,8 @@ public class ScoreBar : MonoBehaviour
         }
         else
         {
-            currentScore = Mathf.CeilToInt(Mathf.MoveTowards(currentScore, GameSessionManager.main.Score, Mathf.Abs(currentScore - GameSessionManager.main.Score) / 3f));
-            // Red while the shown score counts down.
+            currentScore = Mathf.FloorToInt(Mathf.MoveTowards(currentScore, GameSessionManager.main.Score, Mathf.Abs(currentScore - GameSessionManager.main.Score) / 3f));
+            // Rounded down, so the count reaches the score. Red while the shown score counts down.
             ScoreText.color = Color.red;
         }
 

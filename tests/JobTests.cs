@@ -66,6 +66,8 @@ public class JobTests
         Frames(1);
         Assert.Equal(Color.red, MainGameScene.Label("ScoreText").color);
         Frames(30);
+        Assert.Equal("100", MainGameScene.Label("ScoreText").text);
+        Assert.Equal(Color.white, MainGameScene.Label("ScoreText").color);
         Assert.Equal(MainGameScene.EmptyHeart, Heart(HeartPosition.First));
         Assert.True(first.GetComponent<Animator>().GetBool(Global.Str_Hide));
         Assert.False(first.GetComponent<Animator>().GetBool(Global.Act_SpawnScoreHeart));
@@ -187,6 +189,9 @@ public class JobTests
         Assert.NotNull(GameObject.Find(Global.Tag_PokerChipEmitter + "(Clone)"));
         Assert.Equal(4, GameObject.Find(Global.Tag_BonusPokerChipCount + "(Clone)").transform.position.y);
         Assert.Equal(50, PlayerPreferenceManager.main.GetPokerPlayerPokerChipTotal());
+
+        ScoreBubble.BonusBubble(400, new Vector3(), 0, PokerHandTypes.DirtyStraight, flush, 50);
+        Assert.Equal(100, PlayerPreferenceManager.main.GetPokerPlayerPokerChipTotal());
     }
 
     [Fact]

@@ -103,6 +103,11 @@ namespace UnityEngine
             return (int)Math.Ceiling(f);
         }
 
+        public static int FloorToInt(float f)
+        {
+            return (int)Math.Floor(f);
+        }
+
         public static float MoveTowards(float current, float target, float maxDelta)
         {
             if (Math.Abs(target - current) <= maxDelta)

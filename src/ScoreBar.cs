@@ -92,19 +92,19 @@ public class ScoreBar : MonoBehaviour
         if (currentScore > LevelProfile.main.FirstHeartScore && !emitForFirstHeartScore)
         {
             emitForFirstHeartScore = true;
-            EmitFillPartiles();
+            EmitFillParticles();
             SpawnScoreHeart(0);
         }
         if (currentScore > LevelProfile.main.SecondHeartScore && !emitForSecondHeartScore)
         {
             emitForSecondHeartScore = true;
-            EmitFillPartiles();
+            EmitFillParticles();
             SpawnScoreHeart(1);
         }
         if (currentScore > LevelProfile.main.ThirdHeartScore && !emitForThirdHeartScore)
         {
             emitForThirdHeartScore = true;
-            EmitFillPartiles();
+            EmitFillParticles();
             SpawnScoreHeart(2);
         }
 
@@ -125,7 +125,7 @@ public class ScoreBar : MonoBehaviour
         }
     }
 
-    void EmitFillPartiles()
+    void EmitFillParticles()
     {
         // Each threshold crossing emits 15 particles.
         FillParticles.Emit(15);

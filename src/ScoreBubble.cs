@@ -34,8 +34,8 @@ public class ScoreBubble : MonoBehaviour
 			return ;
 
 		// The z value is always forced to -1, whatever depth the caller passed.
-		Vector3 spawnPostion = new Vector3(position.x, position.y, -1);
-		var score = ContentManager.main.GetItem(Global.Tag_BonusScoreBubble, spawnPostion);
+		Vector3 spawnPosition = new Vector3(position.x, position.y, -1);
+		var score = ContentManager.main.GetItem(Global.Tag_BonusScoreBubble, spawnPosition);
 
 		// Hands other than Flush and ThreeOfAKind keep the prefab's default animation.
 		switch (pokerHand)
@@ -59,9 +59,9 @@ public class ScoreBubble : MonoBehaviour
 
 			if(bonusPokerChips > 0)
 			{
-				ContentManager.main.GetItem(Global.Tag_PokerChipEmitter, spawnPostion);
+				ContentManager.main.GetItem(Global.Tag_PokerChipEmitter, spawnPosition);
 				// The chip count label sits 2 units right of and above the emitter.
-				ContentManager.main.GetItem(Global.Tag_BonusPokerChipCount, new Vector3(spawnPostion.x + 2, spawnPostion.y + 2, spawnPostion.z));
+				ContentManager.main.GetItem(Global.Tag_BonusPokerChipCount, new Vector3(spawnPosition.x + 2, spawnPosition.y + 2, spawnPosition.z));
 				PlayerPreferenceManager.main.Pref_UpdatePlayerPokerChips(bonusPokerChips, false);
 			}
 		}

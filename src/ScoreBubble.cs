@@ -21,10 +21,10 @@ public class ScoreBubble : MonoBehaviour
 	//Convenience static function for creating a scored bubble and setting it to play.
 	public static void Bubble(int score, Transform trans, int id)
 	{		
-		ScoreBubble newObj = ContentManager.main.GetItem<ScoreBubble>(Global.Tag_ScoreBubble, trans.position);
-		newObj.displayScore = score.ToString();
-		newObj.text.text = newObj.displayScore;
-		newObj.colorID = id;
+		ScoreBubble bubble = ContentManager.main.GetItem<ScoreBubble>(Global.Tag_ScoreBubble, trans.position);
+		bubble.displayScore = score.ToString();
+		bubble.text.text = bubble.displayScore;
+		bubble.colorID = id;
 	}
 
 	public static void BonusBubble(int bonus, Vector3 position, int id, PokerHandTypes pokerHand, Sprite sprite, int bonusPokerChips = 0)
@@ -35,20 +35,20 @@ public class ScoreBubble : MonoBehaviour
 
 		// The z value is always forced to -1, whatever depth the caller passed.
 		Vector3 spawnPosition = new Vector3(position.x, position.y, -1);
-		var score = ContentManager.main.GetItem(Global.Tag_BonusScoreBubble, spawnPosition);
+		var bubble = ContentManager.main.GetItem(Global.Tag_BonusScoreBubble, spawnPosition);
 
 		// Hands other than Flush and ThreeOfAKind keep the prefab's default animation.
 		switch (pokerHand)
 		{
 			case PokerHandTypes.Flush:
-				score.GetComponent<Animation>().Play(Global.Act_BonusScoreBubble_Flush);
+				bubble.GetComponent<Animation>().Play(Global.Act_BonusScoreBubble_Flush);
 				break;
 			case PokerHandTypes.ThreeOfAKind:
-				score.GetComponent<Animation>().Play(Global.Act_BonusScoreBubble_Trips);
+				bubble.GetComponent<Animation>().Play(Global.Act_BonusScoreBubble_Trips);
 				break;
 		}
 
-		var comp = score.GetComponent<ScoreBubble>();
+		var comp = bubble.GetComponent<ScoreBubble>();
 		comp.Sprite.sprite = sprite;
 		comp.colorID = id;
 

@@ -44,28 +44,28 @@ public class InventoryDescription : MonoBehaviour
     {
         // The sprite comes from a scene object found by name along pack, mask, image.
         // GameObject.Find returns only active objects, so the pack must be active.
-        ShowDescription(GameObject.Find(Global.Tag_BombPack5).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.BombCards); ;
+        ShowDescription(GameObject.Find(Global.Tag_BombPack5).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.BombCards);
     }
     public void ShowCrossCardDescription()
     {
-        ShowDescription(GameObject.Find(Global.Tag_CrossCard3Pack).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.CrossCards);
+        ShowDescription(GameObject.Find(Global.Tag_CrossCard3Pack).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.CrossCards);
     }
     public void ShowSwapCardDescription()
     {
-        ShowDescription(GameObject.Find(Global.Tag_SwapCard3Pack).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.SwapCards);
+        ShowDescription(GameObject.Find(Global.Tag_SwapCard3Pack).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.SwapCards);
     }
 
     public void ShowFaceCardDescription()
     {
-        ShowDescription(GameObject.Find(Global.Tag_FaceCard2Pack).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.FaceCards);
+        ShowDescription(GameObject.Find(Global.Tag_FaceCard2Pack).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.FaceCards);
     }
     public void ShowFullShowCardDescription()
     {
-        ShowDescription(GameObject.Find(Global.Tag_FullShowCardPack).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.FullShowCards);
+        ShowDescription(GameObject.Find(Global.Tag_FullShowCardPack).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.FullShowCards);
     }
     public void ShowEliminateCardDescription()
     {
-        ShowDescription(GameObject.Find(Global.Tag_EliminationCardPack).transform.transform.FindChild(Global.Tag_Mask).transform.FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.EliminationCards);
+        ShowDescription(GameObject.Find(Global.Tag_EliminationCardPack).transform.FindChild(Global.Tag_Mask).FindChild(Global.Tag_Inventory_Image).GetComponent<Image>().sprite, AvailableBoosters.EliminationCards);
     }
     
 }

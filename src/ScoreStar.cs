@@ -19,7 +19,7 @@ public class ScoreStar : MonoBehaviour
         animator = GetComponent<Animator>();
         // OnEnable runs right after this and sets the empty sprite, so hearts start empty on every
         // enable.
-        GetComponent<Image>().sprite = FullHeart;
+        image.sprite = FullHeart;
     }
     void OnEnable()
     {

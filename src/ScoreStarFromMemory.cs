@@ -45,7 +45,6 @@ public class ScoreStarFromMemory : MonoBehaviour
             memoryValue = (int)PlayerPreferenceManager.main.GetFloat(key);
         }
         // Inclusive: a high score equal to the target shows a full heart.
-        bool current = memoryValue >= target;
-        image.sprite = current ? fullStar : emptyStar;
+        image.sprite = memoryValue >= target ? fullStar : emptyStar;
     }
 }
